@@ -27,7 +27,7 @@ namespace Example
       quotes[1] = "A new quote";
       Console.WriteLine("quotes[1] = " + quotes[1]);
 
-      OrderManager manager = new OrderManager("Example");
+      using OrderManager manager = new OrderManager("Example");
       manager.OrderReady += (sender, e) => Console.WriteLine(e.Name);
       manager.LoadOrders();
       Console.WriteLine(manager);

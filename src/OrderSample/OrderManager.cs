@@ -4,7 +4,7 @@ using System.Threading;
 
 namespace SampleLibrary.OrderSample
 {
-  public class OrderManager
+  public class OrderManager : IDisposable
   {
     private Timer _timer;
 
@@ -68,6 +68,11 @@ namespace SampleLibrary.OrderSample
     public override string ToString()
     {
       return string.Format("OrderManager: there are {0} Orders", (object) this.Orders.Count);
+    }
+
+    public void Dispose()
+    {
+      this._timer.Dispose();
     }
   }
 }

@@ -21,7 +21,7 @@ namespace SampleLibrary.Tests
     }
 
     [Fact]
-    public void OrderReadyFiresFromTimer()
+    public void OrderReadyFiresFromTimerUntilDisposed()
     {
       OrderManager manager = new OrderManager("timed");
       object sender = null;
@@ -36,6 +36,9 @@ namespace SampleLibrary.Tests
       Assert.True(ready.Wait(5000));
       Assert.Same(manager, sender);
       Assert.StartsWith("Timer ", args.Name);
+      manager.Dispose();
+      ready.Reset();
+      Assert.False(ready.Wait(2500));
     }
   }
 }
