@@ -11,7 +11,7 @@ namespace SampleLibrary.OrderSample
     public override string ToString()
     {
       // Only the name appears; a null name yields "Order class: ".
-      return string.Format("Order class: {0}", (object) this.Name);
+      return string.Format("Order class: {0}", this.Name);
     }
   }
 }

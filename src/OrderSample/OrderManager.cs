@@ -23,10 +23,10 @@ namespace SampleLibrary.OrderSample
 
     private void Initialize()
     {
-      this.Orders = (IList<Order>) new List<Order>();
+      this.Orders = new List<Order>();
       // Both the first tick and the interval are 1000 ms, so the event fires every second from
       // construction, even before any orders load.
-      this._timer = new Timer(new TimerCallback(this.TimerCallback), (object) null, 1000, 1000);
+      this._timer = new Timer(this.TimerCallback, null, 1000, 1000);
     }
 
     private void TimerCallback(object state)
@@ -37,9 +37,9 @@ namespace SampleLibrary.OrderSample
       if (orderReady == null)
         return;
       // This runs on a thread-pool thread, so subscribers must marshal to their own context.
-      orderReady((object) this, new OrderReadyEventArgs()
+      orderReady(this, new OrderReadyEventArgs()
       {
-        Name = "Timer " + (object) DateTime.Now.Second
+        Name = "Timer " + DateTime.Now.Second
       });
     }
 
@@ -58,7 +58,7 @@ namespace SampleLibrary.OrderSample
         Order order = new Order()
         {
           Name = "Order" + index.ToString(),
-          TotalQuantity = (Decimal) (index * 1000)
+          TotalQuantity = index * 1000
         };
         this.Orders.Add(order);
       }
@@ -67,7 +67,7 @@ namespace SampleLibrary.OrderSample
 
     public override string ToString()
     {
-      return string.Format("OrderManager: there are {0} Orders", (object) this.Orders.Count);
+      return string.Format("OrderManager: there are {0} Orders", this.Orders.Count);
     }
 
     public void Dispose()
