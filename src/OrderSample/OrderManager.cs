@@ -55,12 +55,11 @@ namespace SampleLibrary.OrderSample
       this.Orders.Clear();
       for (int index = 0; index < 20; ++index)
       {
-        Order order = new Order()
+        this.Orders.Add(new Order()
         {
           Name = "Order" + index.ToString(),
           TotalQuantity = index * 1000
-        };
-        this.Orders.Add(order);
+        });
       }
       this.SelectedOrder = this.Orders[0];
     }
